@@ -19,7 +19,74 @@ using Java.Lang;
 
 namespace Android.Support.V4.App {
 	public partial class NotificationCompat : Java.Lang.Object {
+		[Register ("android/support/v4/app/NotificationCompat$WearableExtender", DoNotGenerateAcw=true)]
 		public sealed partial class WearableExtender : Java.Lang.Object, NotificationCompat.IExtender {
+
+			/// <summary>
+			/// FindClass fills this the first time class_ref is read; every method ID below is
+			/// looked up against that class.
+			/// </summary>
+			internal static new IntPtr java_class_handle;
+			internal static new IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("android/support/v4/app/NotificationCompat$WearableExtender", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (WearableExtender); }
+			}
+
+			/// <summary>
+			/// Wraps a Java extender that already exists, such as the one a setter returns.
+			/// </summary>
+			internal WearableExtender (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+
+			/// <summary>
+			/// Method IDs, each looked up on first use and shared by all instances.
+			/// </summary>
+			static IntPtr id_ctor;
+			static IntPtr id_ctor_Landroid_app_Notification_;
+			static IntPtr id_getActions;
+			static IntPtr id_getBackground;
+			static IntPtr id_getContentAction;
+			static IntPtr id_getContentIcon;
+			static IntPtr id_getContentIconGravity;
+			static IntPtr id_getContentIntentAvailableOffline;
+			static IntPtr id_getCustomContentHeight;
+			static IntPtr id_getCustomSizePreset;
+			static IntPtr id_getDisplayIntent;
+			static IntPtr id_getGravity;
+			static IntPtr id_getHintHideIcon;
+			static IntPtr id_getHintShowBackgroundOnly;
+			static IntPtr id_getPages;
+			static IntPtr id_getStartScrollBottom;
+			static IntPtr id_addAction_Landroid_support_v4_app_NotificationCompat_Action_;
+			static IntPtr id_addActions_Ljava_util_List_;
+			static IntPtr id_addPage_Landroid_app_Notification_;
+			static IntPtr id_addPages_Ljava_util_List_;
+			static IntPtr id_clearActions;
+			static IntPtr id_clearPages;
+			static IntPtr id_clone;
+			static IntPtr id_extend_Landroid_support_v4_app_NotificationCompat_Builder_;
+			static IntPtr id_setBackground_Landroid_graphics_Bitmap_;
+			static IntPtr id_setContentAction_I;
+			static IntPtr id_setContentIcon_I;
+			static IntPtr id_setContentIconGravity_I;
+			static IntPtr id_setContentIntentAvailableOffline_Z;
+			static IntPtr id_setCustomContentHeight_I;
+			static IntPtr id_setCustomSizePreset_I;
+			static IntPtr id_setDisplayIntent_Landroid_app_PendingIntent_;
+			static IntPtr id_setGravity_I;
+			static IntPtr id_setHintHideIcon_Z;
+			static IntPtr id_setHintShowBackgroundOnly_Z;
+			static IntPtr id_setStartScrollBottom_Z;
 
 			/// <summary>
 			/// Creates an empty Java extender; the base call starts with no handle, so the body
@@ -520,6 +587,120 @@ namespace Android.Support.V4.App {
 				return global::Java.Lang.Object.GetObject<NotificationCompat.WearableExtender> (JNIEnv.CallObjectMethod  (Handle, id_setStartScrollBottom_Z, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			}
 
+		}
+
+		/// <summary>
+		/// Wraps the Java notification builder that an extender writes its settings into; Build
+		/// gives the Notification that carries them.
+		/// </summary>
+		[Register ("android/support/v4/app/NotificationCompat$Builder", DoNotGenerateAcw=true)]
+		public partial class Builder : Java.Lang.Object {
+
+			internal static new IntPtr java_class_handle;
+			internal static new IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("android/support/v4/app/NotificationCompat$Builder", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (Builder); }
+			}
+
+			protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+
+			static IntPtr id_ctor_Landroid_content_Context_;
+			/// <summary>
+			/// Creates the Java builder for the given context, in the same two steps as the
+			/// extender's constructors.
+			/// </summary>
+			[Register (".ctor", "(Landroid/content/Context;)V", "")]
+			public Builder (global::Android.Content.Context p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				if (GetType () != typeof (Builder)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", new JValue (p0));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, new JValue (p0));
+			}
+
+			static IntPtr id_build;
+			/// <summary>
+			/// Asks Java to build the notification and wraps the Notification it returns.
+			/// </summary>
+			[Register ("build", "()Landroid/app/Notification;", "")]
+			public global::Android.App.Notification Build ()
+			{
+				if (id_build == IntPtr.Zero)
+					id_build = JNIEnv.GetMethodID (class_ref, "build", "()Landroid/app/Notification;");
+				return global::Java.Lang.Object.GetObject<global::Android.App.Notification> (JNIEnv.CallObjectMethod (Handle, id_build), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		/// <summary>
+		/// Wraps a Java notification action: an icon, a title and the intent it fires.
+		/// </summary>
+		[Register ("android/support/v4/app/NotificationCompat$Action", DoNotGenerateAcw=true)]
+		public partial class Action : Java.Lang.Object {
+
+			internal static new IntPtr java_class_handle;
+			internal static new IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("android/support/v4/app/NotificationCompat$Action", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (Action); }
+			}
+
+			protected Action (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+
+			static IntPtr id_ctor_ILjava_lang_CharSequence_Landroid_app_PendingIntent_;
+			/// <summary>
+			/// Creates the Java action; the title travels as a Java string that is released once
+			/// the constructor has run.
+			/// </summary>
+			[Register (".ctor", "(ILjava/lang/CharSequence;Landroid/app/PendingIntent;)V", "")]
+			public Action (int p0, string p1, global::Android.App.PendingIntent p2) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				IntPtr native_p1 = JNIEnv.NewString (p1);
+				if (GetType () != typeof (Action)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(ILjava/lang/CharSequence;Landroid/app/PendingIntent;)V", new JValue (p0), new JValue (native_p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(ILjava/lang/CharSequence;Landroid/app/PendingIntent;)V", new JValue (p0), new JValue (native_p1), new JValue (p2));
+					JNIEnv.DeleteLocalRef (native_p1);
+					return;
+				}
+
+				if (id_ctor_ILjava_lang_CharSequence_Landroid_app_PendingIntent_ == IntPtr.Zero)
+					id_ctor_ILjava_lang_CharSequence_Landroid_app_PendingIntent_ = JNIEnv.GetMethodID (class_ref, "<init>", "(ILjava/lang/CharSequence;Landroid/app/PendingIntent;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_ILjava_lang_CharSequence_Landroid_app_PendingIntent_, new JValue (p0), new JValue (native_p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_ILjava_lang_CharSequence_Landroid_app_PendingIntent_, new JValue (p0), new JValue (native_p1), new JValue (p2));
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>

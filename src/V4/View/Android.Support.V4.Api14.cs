@@ -15,7 +15,54 @@ namespace Android.Support.V4.View
 {
 	public partial class ViewPropertyAnimatorCompat
 	{
+		[global::Android.Runtime.Register ("android/support/v4/view/ViewPropertyAnimatorCompat$BaseViewPropertyAnimatorCompatImpl", DoNotGenerateAcw=true)]
 		public partial class BaseViewPropertyAnimatorCompatImpl : Java.Lang.Object, Android.Support.V4.View.ViewPropertyAnimatorCompat.IViewPropertyAnimatorCompatImpl {
+
+		/// <summary>
+		/// Filled by FindClass the first time class_ref is read; the method IDs are looked up
+		/// against it.
+		/// </summary>
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("android/support/v4/view/ViewPropertyAnimatorCompat$BaseViewPropertyAnimatorCompatImpl", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (BaseViewPropertyAnimatorCompatImpl); }
+		}
+
+		protected BaseViewPropertyAnimatorCompatImpl (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		static IntPtr id_ctor;
+		/// <summary>
+		/// Creates the Java implementation; for a managed subclass the Java object is made from
+		/// the subclass's type, so Java calls can reach its overrides.
+		/// </summary>
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
+		public BaseViewPropertyAnimatorCompatImpl () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			if (GetType () != typeof (BaseViewPropertyAnimatorCompatImpl)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "()V");
+				return;
+			}
+
+			if (id_ctor == IntPtr.Zero)
+				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+		}
 
 		/// <summary>
 		/// Shared by all instances. It stays null until the cancel handler is first requested, then

@@ -473,6 +473,118 @@ namespace Android.Support.V4.View
 					cb_withStartAction_Landroid_view_View_Ljava_lang_Runnable_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_WithStartAction_Landroid_view_View_Ljava_lang_Runnable_);
 				return cb_withStartAction_Landroid_view_View_Ljava_lang_Runnable_;
 			}
+
+			/// <summary>
+			/// Java enters here for withStartAction on a managed peer; the Runnable is resolved before dispatch.
+			/// </summary>
+			static void n_WithStartAction_Landroid_view_View_Ljava_lang_Runnable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+			{
+				global::Android.Support.V4.View.ViewPropertyAnimatorCompat.BaseViewPropertyAnimatorCompatImpl __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.ViewPropertyAnimatorCompat.BaseViewPropertyAnimatorCompatImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.IRunnable p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.IRunnable> (native_p1, JniHandleOwnership.DoNotTransfer);
+				__this.WithStartAction (p0, p1);
+			}
+
+			[Register ("withStartAction", "(Landroid/view/View;Ljava/lang/Runnable;)V", "GetWithStartAction_Landroid_view_View_Ljava_lang_Runnable_Handler")]
+			public virtual void WithStartAction (global::Android.Views.View p0, global::Java.Lang.IRunnable p1)
+			{
+				if (id_withStartAction_Landroid_view_View_Ljava_lang_Runnable_ == IntPtr.Zero)
+					id_withStartAction_Landroid_view_View_Ljava_lang_Runnable_ = JNIEnv.GetMethodID (class_ref, "withStartAction", "(Landroid/view/View;Ljava/lang/Runnable;)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_withStartAction_Landroid_view_View_Ljava_lang_Runnable_, new JValue (p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "withStartAction", "(Landroid/view/View;Ljava/lang/Runnable;)V"), new JValue (p0), new JValue (p1));
+			}
+
+			static Delegate GetX_Landroid_view_View_FHandler ()
+			{
+				if (cb_x_Landroid_view_View_F == null)
+					cb_x_Landroid_view_View_F = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, float>) n_X_Landroid_view_View_F);
+				return cb_x_Landroid_view_View_F;
+			}
+
+			/// <summary>
+			/// Java enters here for x; p1 is the target position.
+			/// </summary>
+			static void n_X_Landroid_view_View_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float p1)
+			{
+				global::Android.Support.V4.View.ViewPropertyAnimatorCompat.BaseViewPropertyAnimatorCompatImpl __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.ViewPropertyAnimatorCompat.BaseViewPropertyAnimatorCompatImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.X (p0, p1);
+			}
+
+			[Register ("x", "(Landroid/view/View;F)V", "GetX_Landroid_view_View_FHandler")]
+			public virtual void X (global::Android.Views.View p0, float p1)
+			{
+				if (id_x_Landroid_view_View_F == IntPtr.Zero)
+					id_x_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "x", "(Landroid/view/View;F)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_x_Landroid_view_View_F, new JValue (p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "x", "(Landroid/view/View;F)V"), new JValue (p0), new JValue (p1));
+			}
+
+			static Delegate GetXBy_Landroid_view_View_FHandler ()
+			{
+				if (cb_xBy_Landroid_view_View_F == null)
+					cb_xBy_Landroid_view_View_F = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, float>) n_XBy_Landroid_view_View_F);
+				return cb_xBy_Landroid_view_View_F;
+			}
+
+			/// <summary>
+			/// Java enters here for xBy; p1 is an offset from the current position.
+			/// </summary>
+			static void n_XBy_Landroid_view_View_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float p1)
+			{
+				global::Android.Support.V4.View.ViewPropertyAnimatorCompat.BaseViewPropertyAnimatorCompatImpl __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.ViewPropertyAnimatorCompat.BaseViewPropertyAnimatorCompatImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.XBy (p0, p1);
+			}
+
+			[Register ("xBy", "(Landroid/view/View;F)V", "GetXBy_Landroid_view_View_FHandler")]
+			public virtual void XBy (global::Android.Views.View p0, float p1)
+			{
+				if (id_xBy_Landroid_view_View_F == IntPtr.Zero)
+					id_xBy_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "xBy", "(Landroid/view/View;F)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_xBy_Landroid_view_View_F, new JValue (p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "xBy", "(Landroid/view/View;F)V"), new JValue (p0), new JValue (p1));
+			}
+
+			/// <summary>
+			/// Delegates and method IDs of the members in this part, each filled on first use and
+			/// shared by all instances.
+			/// </summary>
+			static Delegate cb_setDuration_Landroid_view_View_J;
+			static Delegate cb_setInterpolator_Landroid_view_View_Landroid_view_animation_Interpolator_;
+			static Delegate cb_setListener_Landroid_view_View_Landroid_support_v4_view_ViewPropertyAnimatorListener_;
+			static Delegate cb_setStartDelay_Landroid_view_View_J;
+			static Delegate cb_start_Landroid_view_View_;
+			static Delegate cb_translationXBy_Landroid_view_View_F;
+			static Delegate cb_translationX_Landroid_view_View_F;
+			static Delegate cb_translationYBy_Landroid_view_View_F;
+			static Delegate cb_translationY_Landroid_view_View_F;
+			static Delegate cb_withEndAction_Landroid_view_View_Ljava_lang_Runnable_;
+			static Delegate cb_withLayer_Landroid_view_View_;
+			static Delegate cb_withStartAction_Landroid_view_View_Ljava_lang_Runnable_;
+			static Delegate cb_x_Landroid_view_View_F;
+			static Delegate cb_xBy_Landroid_view_View_F;
+			static IntPtr id_scaleYBy_Landroid_view_View_F;
+			static IntPtr id_setDuration_Landroid_view_View_J;
+			static IntPtr id_setInterpolator_Landroid_view_View_Landroid_view_animation_Interpolator_;
+			static IntPtr id_setListener_Landroid_view_View_Landroid_support_v4_view_ViewPropertyAnimatorListener_;
+			static IntPtr id_setStartDelay_Landroid_view_View_J;
+			static IntPtr id_start_Landroid_view_View_;
+			static IntPtr id_translationXBy_Landroid_view_View_F;
+			static IntPtr id_translationX_Landroid_view_View_F;
+			static IntPtr id_translationYBy_Landroid_view_View_F;
+			static IntPtr id_translationY_Landroid_view_View_F;
+			static IntPtr id_withEndAction_Landroid_view_View_Ljava_lang_Runnable_;
+			static IntPtr id_withLayer_Landroid_view_View_;
+			static IntPtr id_withStartAction_Landroid_view_View_Ljava_lang_Runnable_;
+			static IntPtr id_x_Landroid_view_View_F;
+			static IntPtr id_xBy_Landroid_view_View_F;
 		}
 	}
 }

@@ -15,7 +15,83 @@ namespace Android.Support.V4.View
 
 	public partial class ViewPropertyAnimatorCompat
 	{
+		[Register ("android/support/v4/view/ViewPropertyAnimatorCompat$ICSViewPropertyAnimatorCompatImpl", DoNotGenerateAcw=true)]
 		public partial class ICSViewPropertyAnimatorCompatImpl : global::Android.Support.V4.View.ViewPropertyAnimatorCompat.BaseViewPropertyAnimatorCompatImpl {
+
+			/// <summary>
+			/// This class's own class reference, filled by FindClass on first read; every method ID
+			/// of this class is looked up against it.
+			/// </summary>
+			internal static new IntPtr java_class_handle;
+			internal static new IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("android/support/v4/view/ViewPropertyAnimatorCompat$ICSViewPropertyAnimatorCompatImpl", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (ICSViewPropertyAnimatorCompatImpl); }
+			}
+
+			protected ICSViewPropertyAnimatorCompatImpl (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+
+			static IntPtr id_ctor;
+			/// <summary>
+			/// Creates the Java implementation, from the subclass's type when a managed subclass
+			/// is being built, so that Java calls reach its overrides.
+			/// </summary>
+			[Register (".ctor", "()V", "")]
+			public ICSViewPropertyAnimatorCompatImpl () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				if (GetType () != typeof (ICSViewPropertyAnimatorCompatImpl)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "()V");
+					return;
+				}
+
+				if (id_ctor == IntPtr.Zero)
+					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+			}
+
+			/// <summary>
+			/// Delegates and method IDs of this class, apart from the base class's own.
+			/// </summary>
+			static new Delegate cb_setListener_Landroid_view_View_Landroid_support_v4_view_ViewPropertyAnimatorListener_;
+			static new Delegate cb_setStartDelay_Landroid_view_View_J;
+			static new Delegate cb_start_Landroid_view_View_;
+			static new Delegate cb_translationXBy_Landroid_view_View_F;
+			static new Delegate cb_translationX_Landroid_view_View_F;
+			static new Delegate cb_translationYBy_Landroid_view_View_F;
+			static new Delegate cb_translationY_Landroid_view_View_F;
+			static new Delegate cb_withEndAction_Landroid_view_View_Ljava_lang_Runnable_;
+			static new Delegate cb_withLayer_Landroid_view_View_;
+			static new Delegate cb_withStartAction_Landroid_view_View_Ljava_lang_Runnable_;
+			static new Delegate cb_xBy_Landroid_view_View_F;
+			static new Delegate cb_x_Landroid_view_View_F;
+			static new IntPtr id_setInterpolator_Landroid_view_View_Landroid_view_animation_Interpolator_;
+			static new IntPtr id_setListener_Landroid_view_View_Landroid_support_v4_view_ViewPropertyAnimatorListener_;
+			static new IntPtr id_setStartDelay_Landroid_view_View_J;
+			static new IntPtr id_start_Landroid_view_View_;
+			static new IntPtr id_translationXBy_Landroid_view_View_F;
+			static new IntPtr id_translationX_Landroid_view_View_F;
+			static new IntPtr id_translationYBy_Landroid_view_View_F;
+			static new IntPtr id_translationY_Landroid_view_View_F;
+			static new IntPtr id_withEndAction_Landroid_view_View_Ljava_lang_Runnable_;
+			static new IntPtr id_withLayer_Landroid_view_View_;
+			static new IntPtr id_withStartAction_Landroid_view_View_Ljava_lang_Runnable_;
+			static new IntPtr id_x_Landroid_view_View_F;
+			static new IntPtr id_xBy_Landroid_view_View_F;
 
 			/// <summary>
 			/// The JNI signature lists parameter types in parentheses and the return type after
@@ -498,6 +574,19 @@ namespace Android.Support.V4.View
 				// The converted view and the float offset go to the virtual XBy, so an override in
 				// a subclass receives them.
 				__this.XBy (p0, p1);
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.view']/class[@name='ViewPropertyAnimatorCompat$ICSViewPropertyAnimatorCompatImpl']/method[@name='xBy' and count(parameter)=2 and parameter[1][@type='android.view.View'] and parameter[2][@type='float']]"
+			[Register ("xBy", "(Landroid/view/View;F)V", "GetXBy_Landroid_view_View_FHandler")]
+			public override void XBy (global::Android.Views.View p0, float p1)
+			{
+				// Like translationXBy, the offset is added to the view's current position.
+				if (id_xBy_Landroid_view_View_F == IntPtr.Zero)
+					id_xBy_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "xBy", "(Landroid/view/View;F)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_xBy_Landroid_view_View_F, new JValue (p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "xBy", "(Landroid/view/View;F)V"), new JValue (p0), new JValue (p1));
 			}
 		}
 	}

@@ -22,8 +22,77 @@ namespace Android.Support.V4.View
     ///</para>
     ///</summary>
     ///<since version="18.0.1"></since>
+    [global::Android.Runtime.Register("android/support/v4/view/ViewPropertyAnimatorCompat", DoNotGenerateAcw=true)]
     public partial class ViewPropertyAnimatorCompat : global::Java.Lang.Object
     {
+        /// <summary>
+        /// FindClass fills java_class_handle the first time class_ref is read; every cached method
+        /// ID below is looked up against that class.
+        /// </summary>
+        internal static new IntPtr java_class_handle;
+        internal static new IntPtr class_ref
+        {
+            get { return JNIEnv.FindClass("android/support/v4/view/ViewPropertyAnimatorCompat", ref java_class_handle); }
+        }
+
+        protected override IntPtr ThresholdClass
+        {
+            get { return class_ref; }
+        }
+
+        protected override global::System.Type ThresholdType
+        {
+            get { return typeof(ViewPropertyAnimatorCompat); }
+        }
+
+        /// <summary>
+        /// Wraps a Java animator that already exists, such as the one ViewCompat.animate returns.
+        /// </summary>
+        protected ViewPropertyAnimatorCompat(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        /// <summary>
+        /// Delegates for the handlers and method IDs for the calls, each filled on first use.
+        /// </summary>
+        static IntPtr id_rotationYBy_F;
+        static Delegate cb_scaleX_F;
+        static IntPtr id_scaleX_F;
+        static Delegate cb_scaleXBy_F;
+        static IntPtr id_scaleXBy_F;
+        static Delegate cb_scaleY_F;
+        static IntPtr id_scaleY_F;
+        static Delegate cb_scaleYBy_F;
+        static IntPtr id_scaleYBy_F;
+        static Delegate cb_setDuration_J;
+        static IntPtr id_setDuration_J;
+        static Delegate cb_setInterpolator_Landroid_view_animation_Interpolator_;
+        static IntPtr id_setInterpolator_Landroid_view_animation_Interpolator_;
+        static Delegate cb_setListener_Landroid_support_v4_view_ViewPropertyAnimatorListener_;
+        static IntPtr id_setListener_Landroid_support_v4_view_ViewPropertyAnimatorListener_;
+        static Delegate cb_setStartDelay_J;
+        static IntPtr id_setStartDelay_J;
+        static Delegate cb_start;
+        static IntPtr id_start;
+        static Delegate cb_translationX_F;
+        static IntPtr id_translationX_F;
+        static Delegate cb_translationXBy_F;
+        static IntPtr id_translationXBy_F;
+        static Delegate cb_translationY_F;
+        static IntPtr id_translationY_F;
+        static Delegate cb_translationYBy_F;
+        static IntPtr id_translationYBy_F;
+        static Delegate cb_withEndAction_Ljava_lang_Runnable_;
+        static IntPtr id_withEndAction_Ljava_lang_Runnable_;
+
+        /// <summary>
+        /// The Java interface that each version's implementation declares; the animator hands
+        /// every call on to the one chosen for the device.
+        /// </summary>
+        [global::Android.Runtime.Register("android/support/v4/view/ViewPropertyAnimatorCompat$ViewPropertyAnimatorCompatImpl", "", "")]
+        public interface IViewPropertyAnimatorCompatImpl : IJavaObject
+        {
+        }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.view']/class[@name='ViewPropertyAnimatorCompat']/method[@name='rotationYBy' and count(parameter)=1 and parameter[1][@type='float']]"
         [global::Android.Runtime.Register("rotationYBy", "(F)Landroid/support/v4/view/ViewPropertyAnimatorCompat;", "GetRotationYBy_FHandler")]
@@ -526,6 +595,31 @@ namespace Android.Support.V4.View
             // Returns the cached delegate, so every request after the first yields the same
             // instance.
             return cb_withEndAction_Ljava_lang_Runnable_;
+        }
+
+        /// <summary>
+        /// Bridge for an overridden withEndAction. The Runnable handle is wrapped as IRunnable
+        /// without taking ownership, since the Java caller still holds it.
+        /// </summary>
+        static IntPtr n_WithEndAction_Ljava_lang_Runnable_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            global::Android.Support.V4.View.ViewPropertyAnimatorCompat __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.ViewPropertyAnimatorCompat>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            global::Java.Lang.IRunnable p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.IRunnable>(native_p0, JniHandleOwnership.DoNotTransfer);
+            IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.WithEndAction (p0));
+            return __ret;
+        }
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.view']/class[@name='ViewPropertyAnimatorCompat']/method[@name='withEndAction' and count(parameter)=1 and parameter[1][@type='java.lang.Runnable']]"
+        [global::Android.Runtime.Register("withEndAction", "(Ljava/lang/Runnable;)Landroid/support/v4/view/ViewPropertyAnimatorCompat;", "GetWithEndAction_Ljava_lang_Runnable_Handler")]
+        public virtual unsafe global::Android.Support.V4.View.ViewPropertyAnimatorCompat WithEndAction(global::Java.Lang.IRunnable p0)
+        {
+            // The Runnable is passed as its Java reference; Java runs it once the animation ends.
+            if (id_withEndAction_Ljava_lang_Runnable_ == IntPtr.Zero)
+                id_withEndAction_Ljava_lang_Runnable_ = JNIEnv.GetMethodID(class_ref, "withEndAction", "(Ljava/lang/Runnable;)Landroid/support/v4/view/ViewPropertyAnimatorCompat;");
+            if (GetType() == ThresholdType)
+                return global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.ViewPropertyAnimatorCompat>(JNIEnv.CallObjectMethod(Handle, id_withEndAction_Ljava_lang_Runnable_, new JValue(p0)), JniHandleOwnership.TransferLocalRef);
+            else
+                return global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.ViewPropertyAnimatorCompat>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "withEndAction", "(Ljava/lang/Runnable;)Landroid/support/v4/view/ViewPropertyAnimatorCompat;"), new JValue(p0)), JniHandleOwnership.TransferLocalRef);
         }
     }
 }
