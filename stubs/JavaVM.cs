@@ -168,7 +168,7 @@ namespace Java.Interop
 			if (type.IsInstanceOfType (o))
 				return o;
 			var wrapper = type.IsInterface ? Invoker (type) : ManagedType (ClassOf (o), type);
-			return Activator.CreateInstance (wrapper, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+			return Activator.CreateInstance (wrapper, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DoNotWrapExceptions, null,
 				new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
 		}
 
