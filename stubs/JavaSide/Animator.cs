@@ -60,7 +60,6 @@ namespace Java.Interop
 		static readonly Dictionary<string, (Func<View, float> get, Action<View, float> set)> properties = new Dictionary<string, (Func<View, float>, Action<View, float>)> {
 			["translationX"] = (v => v.TranslationX, (v, x) => v.TranslationX = x),
 			["translationY"] = (v => v.TranslationY, (v, x) => v.TranslationY = x),
-			["x"] = (v => v.X, (v, x) => v.X = x),
 			["rotation"] = (v => v.Rotation, (v, x) => v.Rotation = x),
 			["rotationX"] = (v => v.RotationX, (v, x) => v.RotationX = x),
 			["rotationY"] = (v => v.RotationY, (v, x) => v.RotationY = x),
@@ -95,8 +94,9 @@ namespace Java.Interop
 		public void translationXBy (View view, float value) => By (view, "translationX", value);
 		public void translationY (View view, float value) => To (view, "translationY", value);
 		public void translationYBy (View view, float value) => By (view, "translationY", value);
-		public void x (View view, float value) => To (view, "x", value);
-		public void xBy (View view, float value) => By (view, "x", value);
+		// x is the view's left edge plus its translation, so it animates the translation.
+		public void x (View view, float value) => To (view, "translationX", value - view.Left);
+		public void xBy (View view, float value) => By (view, "translationX", value);
 		public void rotation (View view, float value) => To (view, "rotation", value);
 		public void rotationBy (View view, float value) => By (view, "rotation", value);
 		public void rotationX (View view, float value) => To (view, "rotationX", value);
