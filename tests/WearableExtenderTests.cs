@@ -33,4 +33,28 @@ public class WearableExtenderTests {
 		Assert.Equal (new[] { open, reply }, read.Actions.ToArray ());
 		Assert.Equal (new[] { page }, read.Pages.ToArray ());
 	}
+
+	[Fact]
+	public void ListsCloneAndDefaults ()
+	{
+		var intent = new PendingIntent ();
+		var a = new NotificationCompat.Action (1, "A", intent);
+		var b = new NotificationCompat.Action (2, "B", intent);
+		var extender = new NotificationCompat.WearableExtender ().AddActions (new[] { a, b }).AddPages (new[] { new Notification () }).SetGravity (5);
+
+		var clone = extender.Clone ().ClearActions ().ClearPages ().SetGravity (9);
+		Assert.NotSame (extender, clone);
+		Assert.Equal (new[] { a, b }, extender.Actions.ToArray ());
+		Assert.Single (extender.Pages);
+		Assert.Equal (5, extender.Gravity);
+		Assert.Empty (clone.Actions);
+		Assert.Empty (clone.Pages);
+		Assert.Equal (9, clone.Gravity);
+
+		var plain = new NotificationCompat.WearableExtender (new NotificationCompat.Builder (new Context ()).Build ());
+		Assert.Equal (new[] { -1, 0, 80 }, new[] { plain.ContentAction, plain.ContentIcon, plain.Gravity });
+		Assert.True (plain.ContentIntentAvailableOffline);
+		Assert.Empty (plain.Actions);
+		Assert.Null (plain.Background);
+	}
 }
