@@ -57,7 +57,7 @@ namespace Java.Interop
 		{
 			var types = typeof (JavaVM).Assembly.GetTypes ()
 				.Select (t => (t, r: t.GetCustomAttribute<RegisterAttribute> (false)))
-				.Where (p => p.r != null && p.r.Signature == null || p.r?.Signature == "")
+				.Where (p => p.r != null && string.IsNullOrEmpty (p.r.Signature))
 				.Select (p => (p.t, p.r.Name))
 				.Append ((typeof (string), "java/lang/String"))
 				.Append ((typeof (List<object>), "java/util/List"));
@@ -178,7 +178,18 @@ namespace Java.Interop
 
 		static Type Invoker (Type iface) => FindType (iface.GetCustomAttribute<RegisterAttribute> ().Connector);
 
+		static readonly Dictionary<(JClass, Type), Type> managedTypes = new Dictionary<(JClass, Type), Type> ();
+
 		static Type ManagedType (JClass c, Type asked)
+		{
+			lock (managedTypes) {
+				if (!managedTypes.TryGetValue ((c, asked), out var found))
+					managedTypes [(c, asked)] = found = FindManagedType (c, asked);
+				return found;
+			}
+		}
+
+		static Type FindManagedType (JClass c, Type asked)
 		{
 			var bound = AppDomain.CurrentDomain.GetAssemblies ().SelectMany (a => a.GetTypes ())
 				.Where (t => !t.IsAbstract && asked.IsAssignableFrom (t) && IsBound (t)).ToList ();

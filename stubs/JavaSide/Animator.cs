@@ -72,7 +72,6 @@ namespace Java.Interop
 			public long Duration = 300, StartDelay;
 			public IInterpolator Interpolator;
 			public object Listener;
-			public bool WithLayer;
 			public IRunnable StartAction, EndAction;
 			public Dictionary<string, float> Targets = new Dictionary<string, float> ();
 		}
@@ -115,7 +114,8 @@ namespace Java.Interop
 		public IInterpolator getInterpolator (View view) => Of (view).Interpolator;
 		public void setInterpolator (View view, IInterpolator value) => Of (view).Interpolator = value;
 		public void setListener (View view, [JavaType ("Landroid/support/v4/view/ViewPropertyAnimatorListener;")] object listener) => Of (view).Listener = listener;
-		public void withLayer (View view) => Of (view).WithLayer = true;
+		// A hardware layer is a rendering detail; with no renderer here, it changes nothing.
+		public void withLayer (View view) { }
 		public void withStartAction (View view, IRunnable action) => Of (view).StartAction = action;
 		public void withEndAction (View view, IRunnable action) => Of (view).EndAction = action;
 
@@ -125,7 +125,6 @@ namespace Java.Interop
 			var (targets, startAction, endAction) = (a.Targets, a.StartAction, a.EndAction);
 			a.Targets = new Dictionary<string, float> ();
 			a.StartAction = a.EndAction = null;
-			a.WithLayer = false;
 			Notify (a, "onAnimationStart", view);
 			if (startAction != null)
 				JavaVM.Call (startAction, "run", "()V");
