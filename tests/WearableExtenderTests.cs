@@ -51,6 +51,11 @@ public class WearableExtenderTests {
 		Assert.Empty (clone.Pages);
 		Assert.Equal (9, clone.Gravity);
 
+		// The Actions list is the extender's own: a change to it stays, and it can be added to itself.
+		extender.Actions.Remove (b);
+		extender.AddActions (extender.Actions);
+		Assert.Equal (new[] { a, a }, extender.Actions.ToArray ());
+
 		var plain = new NotificationCompat.WearableExtender (new NotificationCompat.Builder (new Context ()).Build ());
 		Assert.Equal (new[] { -1, 0, 80 }, new[] { plain.ContentAction, plain.ContentIcon, plain.Gravity });
 		Assert.True (plain.ContentIntentAvailableOffline);

@@ -78,7 +78,8 @@ namespace Java.Interop
 			return this;
 		}
 
-		public List<object> getActions () => s.Actions.ToList ();
+		// The lists handed out are the extender's own, so a change made through one stays.
+		public List<object> getActions () => s.Actions;
 		public Bitmap getBackground () => s.Background;
 		public int getContentAction () => s.ContentAction;
 		public int getContentIcon () => s.ContentIcon;
@@ -90,13 +91,13 @@ namespace Java.Interop
 		public int getGravity () => s.Gravity;
 		public bool getHintHideIcon () => s.HintHideIcon;
 		public bool getHintShowBackgroundOnly () => s.HintShowBackgroundOnly;
-		public List<object> getPages () => s.Pages.ToList ();
+		public List<object> getPages () => s.Pages;
 		public bool getStartScrollBottom () => s.StartScrollBottom;
 
 		public WearableExtenderJava addAction (NotificationActionJava action) => Set (x => x.Actions.Add (action));
-		public WearableExtenderJava addActions (List<object> actions) => Set (x => x.Actions.AddRange (actions.Cast<NotificationActionJava> ()));
+		public WearableExtenderJava addActions (List<object> actions) => Set (x => x.Actions.AddRange (actions.Cast<NotificationActionJava> ().ToList ()));
 		public WearableExtenderJava addPage (Notification page) => Set (x => x.Pages.Add (page));
-		public WearableExtenderJava addPages (List<object> pages) => Set (x => x.Pages.AddRange (pages.Cast<Notification> ()));
+		public WearableExtenderJava addPages (List<object> pages) => Set (x => x.Pages.AddRange (pages.Cast<Notification> ().ToList ()));
 		public WearableExtenderJava clearActions () => Set (x => x.Actions.Clear ());
 		public WearableExtenderJava clearPages () => Set (x => x.Pages.Clear ());
 		public WearableExtenderJava clone () => new WearableExtenderJava { s = s.Copy () };
