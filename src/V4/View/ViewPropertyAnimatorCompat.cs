@@ -55,6 +55,7 @@ namespace Android.Support.V4.View
         /// <summary>
         /// Delegates for the handlers and method IDs for the calls, each filled on first use.
         /// </summary>
+        static Delegate cb_rotationYBy_F;
         static IntPtr id_rotationYBy_F;
         static Delegate cb_scaleX_F;
         static IntPtr id_scaleX_F;
@@ -112,6 +113,21 @@ namespace Android.Support.V4.View
                 return global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.ViewPropertyAnimatorCompat>(JNIEnv.CallObjectMethod(Handle, id_rotationYBy_F, new JValue(p0)), JniHandleOwnership.TransferLocalRef);
             else
                 return global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.ViewPropertyAnimatorCompat>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "rotationYBy", "(F)Landroid/support/v4/view/ViewPropertyAnimatorCompat;"), new JValue(p0)), JniHandleOwnership.TransferLocalRef);
+        }
+        /// <summary>
+        /// Handler for rotationYBy, which the Register attribute on RotationYBy names.
+        /// </summary>
+        private static Delegate GetRotationYBy_FHandler()
+        {
+            if (cb_rotationYBy_F == null)
+                cb_rotationYBy_F = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, float, IntPtr>) n_RotationYBy_F);
+            return cb_rotationYBy_F;
+        }
+
+        static IntPtr n_RotationYBy_F(IntPtr jnienv, IntPtr native__this, float p0)
+        {
+            global::Android.Support.V4.View.ViewPropertyAnimatorCompat __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.ViewPropertyAnimatorCompat>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.ToLocalJniHandle( __this.RotationYBy (p0));
         }
         /// <summary>
         /// Returns the delegate the runtime binds to Java's scaleX when a managed subclass
