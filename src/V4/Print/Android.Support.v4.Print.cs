@@ -20,32 +20,32 @@ namespace Android.Support.V4.Print
 		/// COLOR_MODE_COLOR
 		/// </java-name>
 		[global::Android.Runtime.Register ("COLOR_MODE_COLOR")]
-		public const int ColorModeColor = (int) 2;
+		public const int ColorModeColor = 2;
 		/// <java-name>
 		/// COLOR_MODE_MONOCHROME
 		/// </java-name>
 		[global::Android.Runtime.Register ("COLOR_MODE_MONOCHROME")]
-		public const int ColorModeMonochrome = (int) 1;
+		public const int ColorModeMonochrome = 1;
 		/// <java-name>
 		/// ORIENTATION_LANDSCAPE
 		/// </java-name>
 		[global::Android.Runtime.Register ("ORIENTATION_LANDSCAPE")]
-		public const int OrientationLandscape = (int) 1;
+		public const int OrientationLandscape = 1;
 		/// <java-name>
 		/// ORIENTATION_PORTRAIT
 		/// </java-name>
 		[global::Android.Runtime.Register ("ORIENTATION_PORTRAIT")]
-		public const int OrientationPortrait = (int) 2;
+		public const int OrientationPortrait = 2;
 		/// <java-name>
 		/// SCALE_MODE_FILL
 		/// </java-name>
 		[global::Android.Runtime.Register ("SCALE_MODE_FILL")]
-		public const int ScaleModeFill = (int) 2;
+		public const int ScaleModeFill = 2;
 		/// <java-name>
 		/// SCALE_MODE_FIT
 		/// </java-name>
 		[global::Android.Runtime.Register ("SCALE_MODE_FIT")]
-		public const int ScaleModeFit = (int) 1;
+		public const int ScaleModeFit = 1;
 		/// <summary>
 		/// FindClass fills this through its ref argument the first time class_ref is read, and
 		/// later reads reuse the stored class reference. Every static method ID in PrintHelper is
