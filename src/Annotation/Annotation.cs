@@ -26,7 +26,7 @@ namespace Android.Support.Annotation {
 			set { flag = value; }
 		}
 
-		long[] objects;
+		long[] values;
 		
 		/// <summary>
 		/// The member name "value" lets the allowed integers fill the Java annotation's value
@@ -34,8 +34,8 @@ namespace Android.Support.Annotation {
 		/// </summary>
 		[Register ("value")]
 		public long[] Value {
-			get { return objects; }
-			set { objects = value; }
+			get { return values; }
+			set { values = value; }
 		}
 	}
 	
